@@ -1,0 +1,24 @@
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace CriticalPath2013.My
+{
+    [System.Runtime.CompilerServices.CompilerGenerated()]
+    [System.CodeDom.Compiler.GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0.0.0")]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : System.Configuration.ApplicationSettingsBase
+    {
+        private static MySettings defaultInstance = ((MySettings)(System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+
+        public static MySettings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MySettings() : base()
+        {
+        }
+    }
+}
