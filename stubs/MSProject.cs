@@ -1,0 +1,87 @@
+// Stand-in for Microsoft Project's type library (MSProject): the members that the Critical Path window
+// reads, and an Application that opens a plain text project file, one task a line,
+// "Name;Duration in days;Predecessor IDs separated by commas", the task's ID being its line number.
+// It holds what the file says and schedules nothing.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+
+namespace MSProject
+{
+    public interface _MSProject
+    {
+        Project ActiveProject { get; }
+    }
+
+    public interface Project
+    {
+        string Name { get; }
+        Tasks Tasks { get; }
+        object HoursPerDay { get; }
+    }
+
+    public interface Tasks : IEnumerable
+    {
+        int Count { get; }
+    }
+
+    public interface Task
+    {
+        int ID { get; }
+        string Name { get; }
+        // In minutes, as in Microsoft Project.
+        object Duration { get; }
+        Tasks PredecessorTasks { get; }
+    }
+
+    public class Application : _MSProject
+    {
+        public Project ActiveProject { get; private set; }
+
+        public void FileOpen(string name)
+        {
+            ActiveProject = new ProjectFile(name);
+        }
+    }
+
+    internal class ProjectFile : Project
+    {
+        public string Name { get; }
+        public Tasks Tasks { get; } = new TaskList();
+        public object HoursPerDay { get; } = 8.0;
+
+        public ProjectFile(string path)
+        {
+            Name = Path.GetFileName(path);
+            TaskList tasks = (TaskList)Tasks;
+            string[] lines = File.ReadAllLines(path);
+            foreach (string line in lines)
+            {
+                string[] fields = line.Split(';');
+                tasks.Add(new TaskItem { ID = tasks.Count + 1, Name = fields[0], Duration = double.Parse(fields[1], CultureInfo.InvariantCulture) * (double)HoursPerDay * 60 });
+            }
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string[] fields = lines[i].Split(';');
+                foreach (string id in (fields.Length > 2 ? fields[2] : "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    ((TaskList)tasks[i].PredecessorTasks).Add(tasks[int.Parse(id) - 1]);
+                }
+            }
+        }
+    }
+
+    internal class TaskList : List<Task>, Tasks
+    {
+    }
+
+    internal class TaskItem : Task
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+        public object Duration { get; set; }
+        public Tasks PredecessorTasks { get; } = new TaskList();
+    }
+}
