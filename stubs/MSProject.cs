@@ -7,6 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 
 namespace MSProject
 {
@@ -56,16 +57,14 @@ namespace MSProject
         {
             Name = Path.GetFileName(path);
             TaskList tasks = (TaskList)Tasks;
-            string[] lines = File.ReadAllLines(path);
-            foreach (string line in lines)
+            string[][] rows = File.ReadAllLines(path).Select(line => line.Split(';')).ToArray();
+            foreach (string[] row in rows)
             {
-                string[] fields = line.Split(';');
-                tasks.Add(new TaskItem { ID = tasks.Count + 1, Name = fields[0], Duration = double.Parse(fields[1], CultureInfo.InvariantCulture) * (double)HoursPerDay * 60 });
+                tasks.Add(new TaskItem { ID = tasks.Count + 1, Name = row[0], Duration = double.Parse(row[1], CultureInfo.InvariantCulture) * (double)HoursPerDay * 60 });
             }
-            for (int i = 0; i < lines.Length; i++)
+            for (int i = 0; i < rows.Length; i++)
             {
-                string[] fields = lines[i].Split(';');
-                foreach (string id in (fields.Length > 2 ? fields[2] : "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string id in (rows[i].Length > 2 ? rows[i][2] : "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     ((TaskList)tasks[i].PredecessorTasks).Add(tasks[int.Parse(id) - 1]);
                 }
