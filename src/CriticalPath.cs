@@ -18,7 +18,7 @@ namespace CriticalPath2013
                 this.lblSummary.Text = "No project is open.";
                 return;
             }
-            List<MSProject.Task> tasks = project.Tasks.Cast<MSProject.Task>().ToList();
+            List<MSProject.Task> tasks = project.Tasks.Cast<MSProject.Task>().Where(task => task != null).ToList();
             if (tasks.Count == 0)
             {
                 this.lblSummary.Text = project.Name + " has no tasks.";

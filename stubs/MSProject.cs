@@ -1,6 +1,7 @@
 // Stand-in for Microsoft Project's type library (MSProject): the members that the Critical Path window
 // reads, and an Application that opens a plain text project file, one task a line,
 // "Name;Duration in days;Predecessor IDs separated by commas", the task's ID being its line number.
+// A blank line is a blank row, which the task collection yields as null, as Microsoft Project does.
 // It holds what the file says and schedules nothing.
 using System;
 using System.Collections;
@@ -60,7 +61,7 @@ namespace MSProject
             string[][] rows = File.ReadAllLines(path).Select(line => line.Split(';')).ToArray();
             foreach (string[] row in rows)
             {
-                tasks.Add(new TaskItem { ID = tasks.Count + 1, Name = row[0], Duration = double.Parse(row[1], CultureInfo.InvariantCulture) * (double)HoursPerDay * 60 });
+                tasks.Add(row[0].Length == 0 ? null : new TaskItem { ID = tasks.Count + 1, Name = row[0], Duration = double.Parse(row[1], CultureInfo.InvariantCulture) * (double)HoursPerDay * 60 });
             }
             for (int i = 0; i < rows.Length; i++)
             {

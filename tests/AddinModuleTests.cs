@@ -39,6 +39,12 @@ namespace CriticalPath2013.Tests
         }
 
         [Fact]
+        public void SkipsBlankRows()
+        {
+            AssertEachButtonShows("Start;2;\n\nFinish;1;1\n", "Plan.txt: 2 critical tasks, 3 days.", "1|Start|2|0|2", "3|Finish|1|2|3");
+        }
+
+        [Fact]
         public void SaysSoWhenTheProjectHasNoTasks()
         {
             AssertEachButtonShows("", "Plan.txt has no tasks.");
