@@ -10,20 +10,17 @@ namespace CriticalPath2013
 
         private void AdxCBBCriticalPath_Click(object sender)
         {
-            CriticalPath criticalPathInstance = new CriticalPath();
-            criticalPathInstance.Show();
+            new CriticalPath().Show();
         }
 
         private void AdxMenuBtnCriticalPath_Click(object sender)
         {
-            CriticalPath criticalPathInstance = new CriticalPath();
-            criticalPathInstance.Show();
+            new CriticalPath().Show();
         }
 
         private void AdxRibbonBtnCriticalPath_OnClick(object sender, AddinExpress.MSO.IRibbonControl control, bool pressed)
         {
-            CriticalPath criticalPathInstance = new CriticalPath();
-            criticalPathInstance.Show();
+            new CriticalPath().Show();
         }
 
         #endregion
